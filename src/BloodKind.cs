@@ -93,7 +93,7 @@ public class BloodKind : Enum, IEquatable<BloodKind>
     /// <param name="text"></param>  
     /// <exception cref="ArgumentNullException"></exception>  
     public BloodKind(string kind, string text = "")
-        : base(kind.ToUpper(), text)
+        : base(kind?.ToUpper()!, text)
     {
         // Empty or whitespace kinds are rejected as well as null, so every instance built here has
         // a non-blank Kind.
