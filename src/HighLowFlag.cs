@@ -72,8 +72,6 @@ public class HighLowFlag : Enum<char>, IEquatable<HighLowFlag>
         // A null other is never equal.
         if (other is null)
             return false;
-        if (object.Equals(Flag, other.Flag))
-            return true;
         return object.Equals(Flag, other.Flag);
     }
     /// <summary>  
